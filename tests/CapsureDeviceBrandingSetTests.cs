@@ -9,37 +9,38 @@ namespace WelroLio.Capsure.Core.Tests
     {
         private readonly StandInDeviceWrapper _device = new StandInDeviceWrapper { DisplayName = "Capsure One" };
 
-        // No image is read, so no image cache is handed in.
-        private CapsureDeviceBrandingSet BrandingSet
+        private readonly CapsureDeviceBrandingSet _brandingSet;
+
+        public CapsureDeviceBrandingSetTests()
         {
-            get { return new CapsureDeviceBrandingSet(_device, null); }
+            // No image is read, so no image cache is handed in.
+            _brandingSet = new CapsureDeviceBrandingSet(_device, null);
         }
 
         [Fact]
         public void DetailedInstructionsNameTheDeviceAsItIsNamedAtEachRead()
         {
-            var brandingSet = BrandingSet;
-            Assert.Contains("Capsure One", brandingSet.DetailedInstructions);
+            Assert.Contains("Capsure One", _brandingSet.DetailedInstructions);
             _device.DisplayName = "Capsure Two";
-            Assert.Contains("Capsure Two", brandingSet.DetailedInstructions);
+            Assert.Contains("Capsure Two", _brandingSet.DetailedInstructions);
         }
 
         [Fact]
         public void CalibrateInstructionsComeFromTheResources()
         {
-            Assert.False(string.IsNullOrWhiteSpace(BrandingSet.IsNotCalibratedReadyToCalibrateInstructions));
+            Assert.False(string.IsNullOrWhiteSpace(_brandingSet.IsNotCalibratedReadyToCalibrateInstructions));
         }
 
         [Fact]
         public void DevicePaletteDescriptionComesFromTheResources()
         {
-            Assert.False(string.IsNullOrWhiteSpace(BrandingSet.DevicePaletteDescription));
+            Assert.False(string.IsNullOrWhiteSpace(_brandingSet.DevicePaletteDescription));
         }
 
         [Fact]
         public void OnlyFileSynchronizationIsSupported()
         {
-            DeviceBrandingSetBase asBase = BrandingSet;
+            DeviceBrandingSetBase asBase = _brandingSet;
             Assert.False(((ICapsureDeviceBrandingSet)asBase).SupportsUserModeSelection);
             Assert.False(asBase.SupportsSwInitiatedCalibration);
             Assert.False(asBase.SupportsClearingMeasurements);
